@@ -49,11 +49,11 @@ namespace ONVIFConfigurationTool
             // all fall through to English.
             if (LangNo == LANG_JA)
             {
-                CrerateReadme_Ja();
+                CreateReadme_Ja();
             }
             else
             {
-                CrerateReadme_En();
+                CreateReadme_En();
             }
         }
 
@@ -63,7 +63,7 @@ namespace ONVIFConfigurationTool
         /// It relies on the box starting empty, as set in InitializeComponent. ReadOnly only blocks
         /// typing by the user; it does not stop AppendText.
         /// </summary>
-        private void CrerateReadme_Ja()
+        private void CreateReadme_Ja()
         {            
             // The banner rules and the centred title lines are aligned by hand with spaces. If you
             // change the title text or the rule length, re-pad the other lines to keep the block
@@ -186,7 +186,7 @@ namespace ONVIFConfigurationTool
         /// the Japanese builder, and it has the same append-only behaviour: call it once on an
         /// empty box.
         /// </summary>
-        private void CrerateReadme_En()
+        private void CreateReadme_En()
         {
             richTextBox_Readme.AppendText("====================================================================================" + Environment.NewLine);
             richTextBox_Readme.AppendText("               Network Camera Standard interface configuration Tool" + Environment.NewLine);
