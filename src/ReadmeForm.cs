@@ -23,10 +23,10 @@ namespace ONVIFConfigurationTool
         /// builders append to. LangNo must be stored before InitMyComponent runs, or the default
         /// English text is built even when the caller asked for Japanese.
         /// </summary>
-        public ReadmeForm(int gLangNo)
+        public ReadmeForm(int langNo)
         {
             InitializeComponent();
-            LangNo = gLangNo;
+            LangNo = langNo;
             InitMyComponent();
         }
 
