@@ -5,7 +5,7 @@ namespace ONVIFConfigurationTool.Tests
 {
     /// <summary>
     /// Opens the Readme window as the start does: the word table's language first, then the form.
-    /// The tests share the table's language, so they stay in one class, which xunit runs in order.
+    /// The tests share the table's language, so they stay in one class, whose tests xunit runs one at a time.
     /// </summary>
     public class ReadmeFormTests
     {
@@ -23,10 +23,11 @@ namespace ONVIFConfigurationTool.Tests
         }
 
         [Fact]
-        public void Language2ShowsTheJapaneseNotesOnceFromTheTop()
+        public void Language2ShowsTheJapaneseTitleAndNotesOnceFromTheTop()
         {
             using (ReadmeForm form = Open(2))
             {
+                Assert.Equal(JapaneseHeading, form.Text);
                 RichTextBox box = Box(form);
                 Assert.Contains(JapaneseHeading, box.Text);
                 Assert.Contains("9 ネットワークに関するお願い", box.Text);
@@ -43,15 +44,6 @@ namespace ONVIFConfigurationTool.Tests
             {
                 Assert.Contains("Read Me First", Box(form).Text);
                 Assert.DoesNotContain(JapaneseHeading, Box(form).Text);
-            }
-        }
-
-        [Fact]
-        public void JapaneseTableGivesTheJapaneseTitleFromTheCsv()
-        {
-            using (ReadmeForm form = Open(2))
-            {
-                Assert.Equal(JapaneseHeading, form.Text);
             }
         }
 
